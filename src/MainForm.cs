@@ -472,7 +472,7 @@ namespace SyncScreen
 
         private void SetColor(Button button, System.Drawing.Color color)
         {
-            if (button.BackColor == System.Drawing.Color.Transparent)
+            if (color == System.Drawing.Color.Transparent)
             {
                 button.BackgroundImage = TransPic;
             }

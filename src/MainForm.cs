@@ -878,7 +878,7 @@ namespace SyncScreen
                                 {
                                     item.WindowStatusBlock.Text = message.StatusText;
                                     item.ReceiveTime = System.DateTime.Now;
-                                    LogHelper.Info("屏号：{0} 窗口号：{1} 显示消息：{2}", item.Index, item.WindowIdBlock.Text, message.StatusText);
+                                    LogHelper.Info("屏号：{0} 窗口号：{1} 显示消息：{2}", item.Index, item.WindowIdBlock.ShowText, message.StatusText);
                                     break;
                                 }
                             }

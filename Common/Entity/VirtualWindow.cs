@@ -13,7 +13,8 @@ namespace QueuingSystem.Common.Entity
         public VirtualWindow()
         {
             Size = new Size(200, 64);
-            WindowIdBlock = new VirtualWindowBlock { Size = new Size(32, 32), ShowText = "1" };
+            Enabled = true;
+            WindowIdBlock = new VirtualWindowBlock { Size = new Size(32, 32), ShowText = "1", Enabled = true };
             WindowBusinessBlock = new VirtualWindowBlock { Size = new Size(168, 32) };
             WindowBusinessBlock2 = new VirtualWindowBlock { Size = new Size(168, 32) };
             WindowStatusBlock = new VirtualWindowBlock { Size = new Size(200, 32) };

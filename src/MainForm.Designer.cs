@@ -1161,6 +1161,7 @@ namespace SyncScreen
             this.VW_W_Enabled.TabIndex = 144;
             this.VW_W_Enabled.Text = "启用窗口区";
             this.VW_W_Enabled.UseVisualStyleBackColor = true;
+            this.VW_W_Enabled.CheckedChanged += new System.EventHandler(this.VW_Changed);
             // 
             // label35
             // 

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using QueuingSystem.Common.Utils;
 using System;
+using System.ComponentModel;
 using System.Drawing;
 
 namespace QueuingSystem.Common.Entity
@@ -10,6 +11,8 @@ namespace QueuingSystem.Common.Entity
     /// </summary>
     public class VirtualWindow : VirtualWindowBlock
     {
+        private VirtualWindowBlock windowStatusBlock;
+
         public VirtualWindow()
         {
             Size = new Size(200, 64);
@@ -47,7 +50,32 @@ namespace QueuingSystem.Common.Entity
 
         public VirtualWindowBlock WindowBusinessBlock2 { get; set; }
 
-        public VirtualWindowBlock WindowStatusBlock { get; set; }
+        public VirtualWindowBlock WindowStatusBlock
+        {
+            get { return windowStatusBlock; }
+            set
+            {
+                if (windowStatusBlock != null)
+                {
+                    windowStatusBlock.PropertyChanged -= WindowStatusBlock_PropertyChanged;
+                }
+                windowStatusBlock = value;
+                if (windowStatusBlock != null)
+                {
+                    windowStatusBlock.PropertyChanged += WindowStatusBlock_PropertyChanged;
+                }
+                OnPropertyChanged("ShowBusiness");
+            }
+        }
+
+        /// <summary>
+        /// 业务区是否显示：勾选“仅在空闲时显示”时，只在状态区没有消息内容（空闲）时显示
+        /// </summary>
+        [JsonIgnore]
+        public bool ShowBusiness
+        {
+            get { return !ShowBizOnlyWaiting || WindowStatusBlock == null || string.IsNullOrEmpty(WindowStatusBlock.Text); }
+        }
 
         /// <summary>
         /// 深拷贝：副本与原窗口不共用区块
@@ -55,6 +83,14 @@ namespace QueuingSystem.Common.Entity
         public VirtualWindow Clone()
         {
             return JsonUtils.JsonDeserialize<VirtualWindow>(JsonUtils.JsonSerializer(this));
+        }
+
+        private void WindowStatusBlock_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "Text")
+            {
+                OnPropertyChanged("ShowBusiness");
+            }
         }
     }
 }

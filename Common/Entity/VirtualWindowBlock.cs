@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using System.ComponentModel;
 using System.Drawing;
 
 namespace QueuingSystem.Common.Entity
@@ -6,8 +7,12 @@ namespace QueuingSystem.Common.Entity
     /// <summary>
     /// 窗口中的一个区块（窗口区、业务区、状态区）；窗口本身也是一个区块
     /// </summary>
-    public class VirtualWindowBlock
+    public class VirtualWindowBlock : INotifyPropertyChanged
     {
+        private string text;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
         public Size Size { get; set; }
 
         public Point Location { get; set; }
@@ -29,7 +34,25 @@ namespace QueuingSystem.Common.Entity
         /// 运行时由消息设置的内容，不保存
         /// </summary>
         [JsonIgnore]
-        public string Text { get; set; }
+        public string Text
+        {
+            get { return text; }
+            set
+            {
+                text = value;
+                OnPropertyChanged("Text");
+                OnPropertyChanged("DisplayText");
+            }
+        }
+
+        /// <summary>
+        /// 区块显示的内容：消息设置的内容优先，否则为配置的内容
+        /// </summary>
+        [JsonIgnore]
+        public string DisplayText
+        {
+            get { return string.IsNullOrEmpty(Text) ? ShowText : Text; }
+        }
 
         public int FontSize { get; set; } = 16;
 
@@ -58,5 +81,10 @@ namespace QueuingSystem.Common.Entity
         /// 跑马灯走完一遍的秒数
         /// </summary>
         public double MarqueeSpeed { get; set; } = 5;
+
+        protected void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 }

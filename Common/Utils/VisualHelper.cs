@@ -30,9 +30,9 @@ namespace QueuingSystem.Common.Utils
                     init(element, guid);
                     Elements[guid] = element;
                     var target = new VisualTarget(hostVisual);
+                    created.Set();
                     target.RootVisual = element;
                     Layout(element);
-                    created.Set();
                     Dispatcher.Run();
                     target.Dispose();
                 });

@@ -257,7 +257,7 @@ namespace SyncScreen
                 BTN_SocketStop.Show();
                 this.ShowInTaskbar = false;
                 notifyIcon.Icon = this.Icon;
-                this.Visible = false;
+                this.BeginInvoke(new Action(this.Hide));
                 LogHelper.Info("已自动启动同步窗口屏，通讯地址{0}:{1}", SyncScreenConfig.SocketIP, SyncScreenConfig.SocketPort);
             }
 

@@ -693,6 +693,7 @@ namespace SyncScreen
             this.VW_B2_BackColor_Selector.TabIndex = 190;
             this.VW_B2_BackColor_Selector.UseVisualStyleBackColor = true;
             this.VW_B2_BackColor_Selector.Click += new System.EventHandler(this.PickColor_Click);
+            this.VW_B2_BackColor_Selector.MouseUp += new System.Windows.Forms.MouseEventHandler(this.PickColor_RClick);
             // 
             // VW_B2_FontColor_Selector
             // 
@@ -703,6 +704,7 @@ namespace SyncScreen
             this.VW_B2_FontColor_Selector.TabIndex = 189;
             this.VW_B2_FontColor_Selector.UseVisualStyleBackColor = true;
             this.VW_B2_FontColor_Selector.Click += new System.EventHandler(this.PickColor_Click);
+            this.VW_B2_FontColor_Selector.MouseUp += new System.Windows.Forms.MouseEventHandler(this.PickColor_RClick);
             // 
             // VW_B2_BoldFont
             // 

@@ -80,7 +80,7 @@ namespace SyncScreen.controls
                     {
                         // The sizes here must match those used in GetCropedUI: the widest screen
                         // by the total of height plus Location.Y.
-                        Part_Picture.Width = Model.Screens.Max(o => o.Size.Width);
+                        Part_Picture.Width = Model.Screens.Select(o => o.Size.Width).DefaultIfEmpty().Max();
                         Part_Picture.Height = Model.Screens.Sum(o => o.Size.Height + o.Location.Y);
                     }
 
@@ -140,6 +140,12 @@ namespace SyncScreen.controls
         private void dispatcherTimer_Tick(object sender,EventArgs e)
         {
             var bitmapSource = GetCropedUI(CORE_VIEW);
+            if(bitmapSource == null)
+            {
+                // Nothing to show: clear the picture rather than keep the last frame.
+                VisualHelper.BeginInvoke<Image>(picturebox_guid,delegate (Image o) { o.Source = null; });
+                return;
+            }
             var buf = ResourceHelper.RenderTargetBitmapToBytes(bitmapSource);
 
             ImageCache.Enqueue(buf);
@@ -171,11 +177,16 @@ namespace SyncScreen.controls
         /// Screens are cut side by side from the composed layout: screen n starts at the sum of the
         /// widths of screens 0..n-1 and at y 0. The strips are then stacked vertically, each after
         /// a gap of its Location.Y. For example, screens 800x100 and 600x50 give crops
-        /// (0,0,800,100) and (800,0,600,50).
+        /// (0,0,800,100) and (800,0,600,50). Returns null when there is nothing to capture or no
+        /// screen to cut.
         /// </summary>
         public RenderTargetBitmap GetCropedUI(UIElement VisualElement)
 
         {
+            if(Model.Screens == null || (int)VisualElement.RenderSize.Width == 0 || (int)VisualElement.RenderSize.Height == 0)
+            {
+                return null;
+            }
             var bitmap = new RenderTargetBitmap(
                 (int)(VisualElement.RenderSize.Width),
                 (int)(VisualElement.RenderSize.Height),
@@ -226,6 +237,11 @@ namespace SyncScreen.controls
                     {
                     }
                 }
+            }
+
+            if(bitmaps.Count == 0)
+            {
+                return null;
             }
 
             // Its width is the sum of the screen widths and never their maximum, so the stacked

@@ -201,6 +201,7 @@ namespace SyncScreen.controls
             bitmap.Render(VisualElement);
 
             List<CroppedBitmap> bitmaps = new List<CroppedBitmap>();
+            List<PhysicalScreen> cropped = new List<PhysicalScreen>();
             int lastwidth = 0;
             int lastheight = 0;
             int max_height = 0;
@@ -226,6 +227,7 @@ namespace SyncScreen.controls
                     try
                     {
                         bitmaps.Add(new CroppedBitmap(bitmap,new Int32Rect(lastwidth,lastheight,width,height)));
+                        cropped.Add(screen);
                         // The offset advances by the full configured width even when the crop was
                         // trimmed, which keeps later screens aligned to the layout.
                         lastwidth += screen.Size.Width;
@@ -261,9 +263,9 @@ namespace SyncScreen.controls
 
                 foreach(var t in bitmaps)
                 {
-                    // Strips pair with screens by list position. This assumes no screen was
-                    // skipped for zero size or a failed crop.
-                    var screen = SyncScreenConfig.RevertScreen ? Model.Screens[bitmaps.Count - index - 1] : Model.Screens[index];
+                    // Strips pair with the screens they were cut for, so a screen skipped for zero
+                    // size or a failed crop moves no other strip.
+                    var screen = SyncScreenConfig.RevertScreen ? cropped[bitmaps.Count - index - 1] : cropped[index];
 
                     Brush brush = new ColorConverter().Convert(screen.BackColor,null,null,null) as SolidColorBrush;
                     Pen pen = new Pen(brush,1);

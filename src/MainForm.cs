@@ -348,7 +348,7 @@ namespace SyncScreen
         {
             IsPhysicalScreensEditing = false;
             var index = System.Convert.ToInt32(PS_Index.Text);
-            if (index > 0)
+            if (index > 0 && index <= PhysicalScreens.Count)
             {
                 PhysicalScreens.RemoveAt(index - 1);
             }
@@ -756,7 +756,7 @@ namespace SyncScreen
         {
             IsVirtualWindowsEditing = false;
             var index = System.Convert.ToInt32(VW_Index.Text);
-            if (index > 0)
+            if (index > 0 && index <= VirtualWindows.Count)
             {
                 VirtualWindows.RemoveAt(index - 1);
             }

@@ -921,7 +921,7 @@ namespace SyncScreen
             {
                 SyncScreenConfig.SocketAutoStart = CHK_SocketAutoStart.Checked;
                 SyncScreenConfig.SocketIP = Convert.ToString(CMB_SocketIP.SelectedValue);
-                SyncScreenConfig.SocketPort = Convert.ToInt32(TXT_SocketPort.Text);
+                SyncScreenConfig.SocketPort = string.IsNullOrEmpty(TXT_SocketPort.Text) ? SyncScreenConfig.SocketPort : Convert.ToInt32(TXT_SocketPort.Text);
                 SyncScreenConfig.ShowWrapScreen = PS_SHOW.Checked;
                 SyncScreenConfig.ScrollAllScreen = ChkIsShowAll.Checked;
                 SyncScreenConfig.RevertScreen = ScreenRevert.Checked;

@@ -948,7 +948,10 @@ namespace SyncScreen
         /// </summary>
         private void PickColor_Click(object sender, EventArgs ex)
         {
-            this.colorDialog.ShowDialog();
+            if (this.colorDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             var color = this.colorDialog.Color;
             var button = sender as Button;
             if (button != null)

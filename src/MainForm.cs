@@ -252,9 +252,11 @@ namespace SyncScreen
             if (SyncScreenConfig.SocketAutoStart)
             {
                 BtnOpen_Click(sender, e);
-                StartSocket();
-                BTN_SocketStart.Hide();
-                BTN_SocketStop.Show();
+                if (StartSocket())
+                {
+                    BTN_SocketStart.Hide();
+                    BTN_SocketStop.Show();
+                }
                 this.ShowInTaskbar = false;
                 notifyIcon.Icon = this.Icon;
                 this.BeginInvoke(new Action(this.Hide));
@@ -836,15 +838,17 @@ namespace SyncScreen
 
         private void Btn_SocketStart_Click(object sender, EventArgs e)
         {
-            StartSocket();
-            BTN_SocketStart.Hide();
-            BTN_SocketStop.Show();
+            if (StartSocket())
+            {
+                BTN_SocketStart.Hide();
+                BTN_SocketStop.Show();
+            }
 
         }
         /// <summary>
-        /// 启动socket监听
+        /// 启动socket监听；失败时记录日志并返回 false
         /// </summary>
-        private void StartSocket()
+        private bool StartSocket()
         {
             try
             {
@@ -889,10 +893,12 @@ namespace SyncScreen
                         }
                     }
                 });
+                return true;
             }
             catch (Exception ex)
             {
                 LogHelper.Error(ex);
+                return false;
             }
         }
         /// <summary>

@@ -975,14 +975,20 @@ namespace SyncScreen
             }
         }
 
+        private System.Drawing.Bitmap transPic;
         /// <summary>
-        /// Builds a new 16x16 checkerboard on every read: white, with light-grey 8x8 squares at
-        /// top-left and bottom-right, tiled to mark a transparent colour.
+        /// Builds the 16x16 checkerboard on the first read and hands every button the same one:
+        /// white, with light-grey 8x8 squares at top-left and bottom-right, tiled to mark a
+        /// transparent colour.
         /// </summary>
         private System.Drawing.Bitmap TransPic
         {
             get
             {
+                if (transPic != null)
+                {
+                    return transPic;
+                }
                 var bp = new System.Drawing.Bitmap(16, 16);
 
                 using (var g = System.Drawing.Graphics.FromImage(bp))
@@ -993,6 +999,7 @@ namespace SyncScreen
                     g.FillRectangle(System.Drawing.Brushes.LightGray, new System.Drawing.RectangleF(8, 8, 8, 8));
                     g.Save();
                 }
+                transPic = bp;
                 return bp;
             }
         }

@@ -155,13 +155,13 @@ namespace SyncScreen
                     // floating, Windows is 1,3,4 normally and 4,3,1 reversed.
                     if (SyncScreenConfig.RevertWindow)
                     {
-                        screen.Model.Windows = new ObservableCollection<VirtualWindow>(VirtualWindows.Where(o => ((VirtualWindowBlock)o).Enabled && !o.IsFloat).Reverse());
-                        screen.Model.FloatWindows = new ObservableCollection<VirtualWindow>(VirtualWindows.Where(o => ((VirtualWindowBlock)o).Enabled && o.IsFloat).Reverse());
+                        screen.Model.Windows = new ObservableCollection<VirtualWindow>(VirtualWindows.Where(o => o.Enabled && !o.IsFloat).Reverse());
+                        screen.Model.FloatWindows = new ObservableCollection<VirtualWindow>(VirtualWindows.Where(o => o.Enabled && o.IsFloat).Reverse());
                     }
                     else
                     {
-                        screen.Model.Windows = new ObservableCollection<VirtualWindow>(VirtualWindows.Where(o => ((VirtualWindowBlock)o).Enabled && !o.IsFloat));
-                        screen.Model.FloatWindows = new ObservableCollection<VirtualWindow>(VirtualWindows.Where(o => ((VirtualWindowBlock)o).Enabled && o.IsFloat));
+                        screen.Model.Windows = new ObservableCollection<VirtualWindow>(VirtualWindows.Where(o => o.Enabled && !o.IsFloat));
+                        screen.Model.FloatWindows = new ObservableCollection<VirtualWindow>(VirtualWindows.Where(o => o.Enabled && o.IsFloat));
                     }
                     screen.Model.ShowScreens = SyncScreenConfig.ShowWrapScreen;
                 }
@@ -495,15 +495,15 @@ namespace SyncScreen
             if (win != null)
             {
                 VW_Index.Text = win.Index.ToString();
-                VW_Width.Text = ((VirtualWindowBlock)win).Size.Width.ToString();
-                VW_Height.Text = ((VirtualWindowBlock)win).Size.Height.ToString();
+                VW_Width.Text = win.Size.Width.ToString();
+                VW_Height.Text = win.Size.Height.ToString();
                 VW_X.Text = win.Location.X.ToString();
                 VW_Y.Text = win.Location.Y.ToString();
                 VW_IS_FLOAT.Checked = win.IsFloat;
 
-                VW_BackColor_Selector.BackColor = ((VirtualWindowBlock)win).BackColor;
+                VW_BackColor_Selector.BackColor = win.BackColor;
 
-                VW_Enabled.Checked = ((VirtualWindowBlock)win).Enabled;
+                VW_Enabled.Checked = win.Enabled;
 
                 if (win.WindowIdBlock == null)
                 {
@@ -668,11 +668,11 @@ namespace SyncScreen
             var index = Convert.ToInt32(VW_Index.Text);
             var win = new VirtualWindow();
             win.Index = index;
-            ((VirtualWindowBlock)win).Size = new System.Drawing.Size(Convert.ToInt32(string.IsNullOrEmpty(VW_Width.Text) ? "0" : VW_Width.Text), Convert.ToInt32(string.IsNullOrEmpty(VW_Height.Text) ? "0" : VW_Height.Text));
+            win.Size = new System.Drawing.Size(Convert.ToInt32(string.IsNullOrEmpty(VW_Width.Text) ? "0" : VW_Width.Text), Convert.ToInt32(string.IsNullOrEmpty(VW_Height.Text) ? "0" : VW_Height.Text));
             win.Location = new System.Drawing.Point(Convert.ToInt32(string.IsNullOrEmpty(VW_X.Text) ? "0" : VW_X.Text), Convert.ToInt32(string.IsNullOrEmpty(VW_Y.Text) ? "0" : VW_Y.Text));
-            ((VirtualWindowBlock)win).BackColor = VW_BackColor_Selector.BackColor;
+            win.BackColor = VW_BackColor_Selector.BackColor;
 
-            ((VirtualWindowBlock)win).Enabled = VW_Enabled.Checked;
+            win.Enabled = VW_Enabled.Checked;
             win.IsFloat = VW_IS_FLOAT.Checked;
 
             win.ShowBizOnlyWaiting = Chk_ShowOnlyWaiting.Checked;

@@ -324,7 +324,7 @@ namespace SyncScreen
         /// PhysicalScreens[2], and an Index above Count appends. Empty size or offset fields count
         /// as 0. Does nothing when the list is empty.
         /// </summary>
-        private void BtnSaveSyncScreen_Click()
+        private void SavePhysicalScreen()
         {
             if (PhysicalScreens.Count == 0)
             {
@@ -439,14 +439,14 @@ namespace SyncScreen
         {
             if (IsPhysicalScreensEditing)
             {
-                BtnSaveSyncScreen_Click();
+                SavePhysicalScreen();
             }
         }
         private void VW_Changed(object sender, EventArgs e)
         {
             if (IsVirtualWindowsEditing)
             {
-                BtnSaveVirtualWindow_Click();
+                SaveVirtualWindow();
             }
         }
 
@@ -659,7 +659,7 @@ namespace SyncScreen
         /// appending as for screens. The block properties are written without null checks, so a new
         /// VirtualWindow must come with all four blocks.
         /// </summary>
-        private void BtnSaveVirtualWindow_Click()
+        private void SaveVirtualWindow()
         {
             if (VirtualWindows.Count == 0)
             {
@@ -967,11 +967,11 @@ namespace SyncScreen
             }
             if (IsPhysicalScreensEditing)
             {
-                BtnSaveSyncScreen_Click();
+                SavePhysicalScreen();
             }
             if (IsVirtualWindowsEditing)
             {
-                BtnSaveVirtualWindow_Click();
+                SaveVirtualWindow();
             }
         }
 
@@ -1021,11 +1021,11 @@ namespace SyncScreen
                 }
                 if (IsVirtualWindowsEditing)
                 {
-                    BtnSaveVirtualWindow_Click();
+                    SaveVirtualWindow();
                 }
                 if (IsPhysicalScreensEditing)
                 {
-                    BtnSaveSyncScreen_Click();
+                    SavePhysicalScreen();
                 }
                 VW_Changed(sender, ex);
             }

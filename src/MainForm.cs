@@ -952,7 +952,7 @@ namespace SyncScreen
         /// <summary>
         /// Both save paths run when both flags are set; each reads only its own fields.
         /// </summary>
-        private void PickColor_Click(object sender, EventArgs ex)
+        private void PickColor_Click(object sender, EventArgs e)
         {
             if (this.colorDialog.ShowDialog() != DialogResult.OK)
             {
@@ -1007,9 +1007,9 @@ namespace SyncScreen
         /// <summary>
         /// A right-click resets the button to Transparent and then saves as for a picked colour.
         /// </summary>
-        private void PickColor_RClick(object sender, MouseEventArgs ex)
+        private void PickColor_RClick(object sender, MouseEventArgs e)
         {
-            if (ex.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right)
             {
 
                 var button = sender as Button;
@@ -1027,7 +1027,7 @@ namespace SyncScreen
                 {
                     SavePhysicalScreen();
                 }
-                VW_Changed(sender, ex);
+                VW_Changed(sender, e);
             }
         }
 

@@ -207,8 +207,7 @@ namespace SyncScreen
             // changes the selection.
             if (ipList.Contains(SyncScreenConfig.SocketIP))
             {
-                var index = ipList.IndexOf(SyncScreenConfig.SocketIP);
-                CMB_SocketIP.SelectedIndex = index;
+                CMB_SocketIP.SelectedIndex = ipList.IndexOf(SyncScreenConfig.SocketIP);
             }
             TXT_SocketPort.Text = SyncScreenConfig.SocketPort.ToString();
             CHK_SocketAutoStart.Checked = SyncScreenConfig.SocketAutoStart;

@@ -101,8 +101,8 @@ namespace SyncScreen.controls
 
                     Part_Picture.Visibility = Visibility.Hidden;
 
-                    // lastwidth starts as NaN and is never reassigned, so in the shown code this
-                    // always resolves to NaN, which means auto width.
+                    // lastwidth starts as NaN and is never reassigned, so this always resolves
+                    // to NaN, which means auto width.
                     Part_ReviewBox.Width = lastwidth == 0 ? Part_ReviewBox.ExtentWidth : lastwidth;
 
                     if(Part_ReviewBox.ScrollableHeight != 0)
